@@ -1,0 +1,30 @@
+using UnityEngine;
+
+public class UmengManager : MonoBehaviour
+{
+	private bool isPause = true;
+
+	private void Start()
+	{
+		Object.DontDestroyOnLoad(base.transform.gameObject);
+		Umeng.Analytics.onResume(Umeng.Analytics.AppKey, Umeng.Analytics.ChannelId);
+	}
+
+	private void OnApplicationPause()
+	{
+		if (isPause)
+		{
+			Umeng.Analytics.onPause();
+		}
+		else
+		{
+			Umeng.Analytics.onResume(Umeng.Analytics.AppKey, Umeng.Analytics.ChannelId);
+		}
+		isPause = !isPause;
+	}
+
+	private void OnApplicationQuit()
+	{
+		Umeng.Analytics.onKillProcess();
+	}
+}

@@ -1,0 +1,9 @@
+using UnityEngine;
+
+public class s_1 : MonoBehaviour
+{
+	private void OnClick()
+	{
+		Application.LoadLevel("Demo");
+	}
+}

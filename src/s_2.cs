@@ -1,0 +1,9 @@
+using UnityEngine;
+
+public class s_2 : MonoBehaviour
+{
+	private void OnClick()
+	{
+		Application.LoadLevel("Demo2");
+	}
+}

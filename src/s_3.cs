@@ -1,0 +1,9 @@
+using UnityEngine;
+
+public class s_3 : MonoBehaviour
+{
+	private void OnClick()
+	{
+		Application.LoadLevel("Demo3");
+	}
+}
