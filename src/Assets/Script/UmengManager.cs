@@ -6,7 +6,7 @@ public class UmengManager : MonoBehaviour
 
 	private void Start()
 	{
-		Object.DontDestroyOnLoad(base.transform.gameObject);
+		DontDestroyOnLoad(transform.gameObject);
 		Umeng.Analytics.onResume(Umeng.Analytics.AppKey, Umeng.Analytics.ChannelId);
 	}
 
